@@ -7,12 +7,10 @@ public static class Game
 {
 	public static void Main ()
 	{
-		var collider = new GameObject ("Player") { tag = "Player" }.AddComponent<BoxCollider> ();
-		new GameObject ("Enemy") { tag = "Enemy" };
+		new GameObject ("Player") { tag = "Player" }.AddComponent<Collider> ();
+		new GameObject ("Enemy") { tag = "Enemy" }.AddComponent<Collider> ();
 		new GameObject ("npc").AddComponent<Textscript> ().Panel = new GameObject ("Panel") { activeSelf = false };
-		var weapon = new GameObject ("weapon") { tag = "Enemy" };
-		weapon.AddComponent<BoxCollider> ();
-		weapon.AddComponent<ani> ();
+		new GameObject ("weapon").AddComponent<ani> ();
 		var canvas = new GameObject ("Canvas");
 		canvas.AddComponent<GoToGame> ();
 		canvas.AddComponent<Exit> ();
@@ -26,10 +24,10 @@ public static class Game
 			Input.up = Input.down;
 			Input.down = Enum.IsDefined (typeof (KeyCode), line) ? Enum.Parse<KeyCode> (line) : null;
 			foreach (var script in GameObject.scene.OfType<MonoBehaviour> ().Where (s => s.gameObject.activeSelf).ToList ())
-				foreach (var name in new[] { line, "Update" })
+				foreach (var name in new[] { line.Split ()[0], "Update" })
 				{
 					var method = script.GetType ().GetMethod (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-					method?.Invoke (script, method.GetParameters ().Length == 1 ? new object[] { collider } : null);
+					method?.Invoke (script, method.GetParameters ().Length == 1 ? new object[] { GameObject.scene.Find (c => c is Collider && line.EndsWith (c.gameObject.name)) } : null);
 				}
 		}
 	}

@@ -37,13 +37,11 @@ namespace UnityEngine
 			scene.Add (component);
 			return component;
 		}
-		public T GetComponent<T> () where T : Component => (T) scene.Find (c => c.gameObject == this && c is T);
 		public void SetActive (bool value)
 		{
 			activeSelf = value;
 			Debug.Log (name + " active " + value);
 		}
-		public static GameObject FindGameObjectWithTag (string tag) => scene.Find (c => c.gameObject.tag == tag)?.gameObject;
 	}
 	public class Component : Object
 	{
@@ -55,7 +53,6 @@ namespace UnityEngine
 	}
 	public class MonoBehaviour : Component { }
 	public class Collider : Component { }
-	public class BoxCollider : Collider { }
 	public static class Input
 	{
 		public static KeyCode? down, up;

@@ -5,6 +5,16 @@ public class ani : MonoBehaviour
 
 
 	public bool updateOn = true;
+	Collider hit;
+
+	void OnTriggerEnter (Collider other) {
+		hit = other;
+	}
+
+	void OnTriggerExit (Collider other) {
+		hit = null;
+	}
+
 	// Use this for initialization
 	void Start () {
 
@@ -15,9 +25,10 @@ public class ani : MonoBehaviour
 		if (Input.GetKeyDown(KeyCode.Q)) {
 
 			gameObject.transform.Rotate (Vector3.down * 25);
-			if(gameObject.GetComponent<BoxCollider>().gameObject.tag == "Enemy")
+			if(hit != null && hit.gameObject.tag == "Enemy")
 			{
-				Destroy (GameObject.FindGameObjectWithTag("Enemy"));
+				Destroy (hit.gameObject);
+				hit = null;
 			}
 		}
 
