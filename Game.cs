@@ -23,11 +23,12 @@ public static class Game
 		{
 			Input.up = Input.down;
 			Input.down = Enum.IsDefined (typeof (KeyCode), line) ? Enum.Parse<KeyCode> (line) : null;
+			var words = line.Split ();
 			foreach (var script in GameObject.scene.OfType<MonoBehaviour> ().Where (s => s.gameObject.activeSelf).ToList ())
-				foreach (var name in new[] { line.Split ()[0], "Update" })
+				foreach (var name in new[] { words[0], "Update" })
 				{
 					var method = script.GetType ().GetMethod (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-					method?.Invoke (script, method.GetParameters ().Length == 1 ? new object[] { GameObject.scene.Find (c => c is Collider && line.EndsWith (c.gameObject.name)) } : null);
+					method?.Invoke (script, method.GetParameters ().Length == 1 ? new object[] { GameObject.scene.Find (c => c is Collider && c.gameObject.name == words[^1]) } : null);
 				}
 		}
 	}
